@@ -62,7 +62,7 @@ namespace Tests
 		}
 
 		//
-		//	Jobs.
+		//	Showing, accepting and cancelling the dialog.
 		//
 		[Fact]
 		public void OpensTitledSecurityWithIconAndControlsDisabled()
@@ -124,7 +124,7 @@ namespace Tests
 		}
 
 		//
-		//	Rules the jobs rest on.
+		//	Enabling, entry checks and permission bits.
 		//
 		[Theory]
 		[InlineData("cbOpenPassword", "tbOpenPassword,tbConfirmOpenPassword,lblOpenPassword,lblConfirmOpenPassword")]
