@@ -12,7 +12,7 @@ namespace WelnoVex_PDF_Outlook_Add_In.Security
 		{
 			InitializeComponent();
 
-			// Selects "High Resolution" so that, without a user choice, the print bit 4 is set;
+			// Selects "High Resolution" so that, without a user choice, the print bits 4 and 2048 are set;
 			// left at -1, neither print bit would be added.
 			cbPrinting.SelectedIndex = 0;
 		}
@@ -149,13 +149,13 @@ namespace WelnoVex_PDF_Outlook_Add_In.Security
 
 		/// <summary>
 		/// Builds a bitmask from distinct powers of two. For example, High Resolution plus copying
-		/// gives 4 + 16 = 20. "No Printing" (index 2) adds neither print value.
+		/// gives 4 + 16 + 2048 = 2068. "No Printing" (index 2) adds neither print value.
 		/// </summary>
 		private Int32 _calculatePermissions()
 		{
 			Int32 perms = 0;
 
-			if (cbPrinting.SelectedIndex == 0)
+			if (cbPrinting.SelectedIndex == 0 || cbPrinting.SelectedIndex == 1)
 				perms += 4;
 			if (cbModifyContent.Checked)
 				perms += 8;
@@ -169,7 +169,7 @@ namespace WelnoVex_PDF_Outlook_Add_In.Security
 				perms += 512;
 			if (cbArrange.Checked)
 				perms += 1024;
-			if (cbPrinting.SelectedIndex == 1)
+			if (cbPrinting.SelectedIndex == 0)
 				perms += 2048;
 
 			return perms;

@@ -101,7 +101,7 @@ namespace Tests
 			Assert.Equal(DialogResult.OK, _form.DialogResult);
 			Assert.Equal("perm", _form.EditPassword);
 			Assert.True(_form.HasEditPassword);
-			Assert.Equal(20, _form.Permissions);
+			Assert.Equal(2068, _form.Permissions);
 		}
 
 		[Fact]
@@ -171,7 +171,7 @@ namespace Tests
 		[InlineData(2, "cbSigning", 256)]
 		[InlineData(2, "cbTextAccess", 512)]
 		[InlineData(2, "cbArrange", 1024)]
-		[InlineData(1, null, 2048)]
+		[InlineData(1, null, 4)]
 		[InlineData(2, null, 0)]
 		public void EachChoiceAddsItsOwnBit(Int32 printing, String box, Int32 expected)
 		{
